@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class TriggerAnimSound : MonoBehaviour
 {
+    public bool closed;
+    public AudioClip Celldooropensound;
+
     public TriggerAnimSound() => closed = true;
 
     public void OnTriggerEnter()

@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class TriggerSound : MonoBehaviour
 {
+    public bool closed;
+    public AudioClip Celldooropensound;
+
     public TriggerSound() => closed = true;
 
     public void OnTriggerEnter()

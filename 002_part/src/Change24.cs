@@ -8,6 +8,9 @@ using UnityEngine;
 [Serializable]
 public partial class Change24:MonoBehaviour
 {
+	public string goToScene;
+	public string waitingtime;
+
     public Change24()
     {
         this.goToScene = "Town";

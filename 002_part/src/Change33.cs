@@ -8,6 +8,9 @@ using UnityEngine;
 [Serializable]
 public partial class Change33:MonoBehaviour
 {
+	public string goToScene;
+	public string waitingtime;
+
     public Change33()
     {
         this.goToScene = "Town";

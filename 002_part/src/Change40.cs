@@ -8,6 +8,9 @@ using UnityEngine;
 [Serializable]
 public partial class Change40:MonoBehaviour
 {
+	public string goToScene;
+	public string waitingtime;
+
     public Change40()
     {
         this.goToScene = "Town";

@@ -8,6 +8,9 @@ using UnityEngine;
 [Serializable]
 public partial class Change55:MonoBehaviour
 {
+	public string goToScene;
+	public string waitingtime;
+
     public Change55()
     {
         this.goToScene = "Town";

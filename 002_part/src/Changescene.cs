@@ -8,6 +8,9 @@ using UnityEngine;
 [Serializable]
 public partial class Changescene:MonoBehaviour
 {
+	public string goToScene;
+	public string waitingtime;
+
     public Changescene()
     {
         // A goToScene value saved with the scene overrides this default after construction.
